@@ -2313,7 +2313,7 @@ public partial class principal2 : MonoBehaviour {
 									if (GUI.Button(new Rect ((xx/8)+(xx/4)+anchoBtnPuntios, renglon*yy/16, xx/8, yy/16), showTrue)){
 										PatellarLigamentShow = false;
 										PatellarLigament.SetActive(false);
-									}if (GUI.Button(new Rect ((xx/8)+(xx/4)+(xx/8)+anchoBtnPuntios-fixBtnH_x2, renglon*yy/16, 2*xx/4-anchoBtnPuntios+fixBtnH_x2, yy/16), "<size="+sizePromo+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("Pectineus.1")+"</color></size>")){
+									}if (GUI.Button(new Rect ((xx/8)+(xx/4)+(xx/8)+anchoBtnPuntios-fixBtnH_x2, renglon*yy/16, 2*xx/4-anchoBtnPuntios+fixBtnH_x2, yy/16), "<size="+sizePromo+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("Patella.1")+"</color></size>")){
 										PatellarLigamentShow = false;
 										PatellarLigament.SetActive(false);
 									}
@@ -2321,7 +2321,7 @@ public partial class principal2 : MonoBehaviour {
 									if (GUI.Button(new Rect ((xx/8)+(xx/4)+anchoBtnPuntios, renglon*yy/16, xx/8, yy/16), showFalse)){
 										PatellarLigamentShow = true;
 										PatellarLigament.SetActive(true);
-									}if (GUI.Button(new Rect ((xx/8)+(xx/4)+(xx/8)+anchoBtnPuntios-fixBtnH_x2, renglon*yy/16, 2*xx/4-anchoBtnPuntios+fixBtnH_x2, yy/16), "<size="+sizePromo+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("Pectineus.1")+"</color></size>")){
+									}if (GUI.Button(new Rect ((xx/8)+(xx/4)+(xx/8)+anchoBtnPuntios-fixBtnH_x2, renglon*yy/16, 2*xx/4-anchoBtnPuntios+fixBtnH_x2, yy/16), "<size="+sizePromo+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("Patella.1")+"</color></size>")){
 										PatellarLigamentShow = true;
 										PatellarLigament.SetActive(true);
 									}

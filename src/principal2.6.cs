@@ -1560,7 +1560,7 @@ public partial class principal2: MonoBehaviour
 				"\n\n" + thisLanguageManager.GetTextValue("MassetericFascia.7") +
 				"\n" + thisLanguageManager.GetTextValue("MassetericFascia.8") +
 				"\n\n" + thisLanguageManager.GetTextValue("MassetericFascia.9") +
-				"\n" + thisLanguageManager.GetTextValue("MassetericFascia10") +
+				"\n" + thisLanguageManager.GetTextValue("MassetericFascia.10") +
 				"\n\n" + thisLanguageManager.GetTextValue("MassetericFascia.11") +
 				"\n" + thisLanguageManager.GetTextValue("MassetericFascia.12"); 
 			
@@ -1573,7 +1573,7 @@ public partial class principal2: MonoBehaviour
 				"\n\n" + thisLanguageManager.GetTextValue("MassetericFascia.7") +
 				"\n" + thisLanguageManager.GetTextValue("MassetericFascia.8") +
 				"\n\n" + thisLanguageManager.GetTextValue("MassetericFascia.9") +
-				"\n" + thisLanguageManager.GetTextValue("MassetericFascia10") +
+				"\n" + thisLanguageManager.GetTextValue("MassetericFascia.10") +
 				"\n\n" + thisLanguageManager.GetTextValue("MassetericFascia.11") +
 				"\n" + thisLanguageManager.GetTextValue("MassetericFascia.12"); 
 			ZonaTouch_Color();
@@ -2937,7 +2937,7 @@ public partial class principal2: MonoBehaviour
 			Descripcion = "<color=#00ff00ff>" + thisLanguageManager.GetTextValue("SerratusAnterior.1") + 
 				"</color>\n" + thisLanguageManager.GetTextValue("SerratusAnterior.2") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.3") + 
-				"\n" + thisLanguageManager.GetTextValue("SerratusAnteriorr.4") +
+				"\n" + thisLanguageManager.GetTextValue("SerratusAnterior.4") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.5") +
 				"\n" + thisLanguageManager.GetTextValue("SerratusAnterior.6") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.7") +
@@ -2950,7 +2950,7 @@ public partial class principal2: MonoBehaviour
 			DescripcionCopy = "<color=#00ff00ff>" + thisLanguageManager.GetTextValue("SerratusAnterior.1") + 
 				"</color>\n" + thisLanguageManager.GetTextValue("SerratusAnterior.2") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.3") + 
-				"\n" + thisLanguageManager.GetTextValue("SerratusAnteriorr.4") +
+				"\n" + thisLanguageManager.GetTextValue("SerratusAnterior.4") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.5") +
 				"\n" + thisLanguageManager.GetTextValue("SerratusAnterior.6") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.7") +
