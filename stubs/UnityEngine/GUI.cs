@@ -85,7 +85,8 @@ namespace UnityEngine
 		{
 			options = options ?? new GUILayoutOption[0];
 			float width = options.Where(o => o.isWidth).Select(o => o.value).DefaultIfEmpty(200).First();
-			float height = options.Where(o => !o.isWidth).Select(o => o.value).DefaultIfEmpty(20 * text.Split('\n').Length).First();
+			float height = options.Where(o => !o.isWidth).Select(o => o.value).DefaultIfEmpty(-1).First();
+			if (height < 0) height = 20 * text.Split('\n').Length;
 			Rect rect = new Rect(0, PlayerLoop.layoutY, width, height);
 			PlayerLoop.layoutY += height;
 			return rect;
