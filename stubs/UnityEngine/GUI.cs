@@ -83,12 +83,9 @@ namespace UnityEngine
 
 		static Rect Next(string text, GUILayoutOption[] options)
 		{
-			options = options ?? new GUILayoutOption[0];
-			float width = options.Where(o => o.isWidth).Select(o => o.value).DefaultIfEmpty(200).First();
-			float height = options.Where(o => !o.isWidth).Select(o => o.value).DefaultIfEmpty(-1).First();
-			if (height < 0) height = 20 * text.Split('\n').Length;
-			Rect rect = new Rect(0, PlayerLoop.layoutY, width, height);
-			PlayerLoop.layoutY += height;
+			GUILayoutOption width = options?.FirstOrDefault(o => o.isWidth), height = options?.FirstOrDefault(o => !o.isWidth);
+			Rect rect = new Rect(0, PlayerLoop.layoutY, width?.value ?? 200, height?.value ?? 20 * text.Split('\n').Length);
+			PlayerLoop.layoutY += rect.height;
 			return rect;
 		}
 	}
