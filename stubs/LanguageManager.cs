@@ -1,5 +1,6 @@
 // Stand-in for the localization plug-in's SmartLocalization.LanguageManager: only the members that src/ calls.
 // A language is Resources/Localization/<code>.txt, one key=value a line, UTF-8.
+// A key that the language's file lacks is read from en.txt; a key that neither holds gives null.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -30,10 +31,11 @@ namespace SmartLocalization
 			string file = Path.Combine(AppContext.BaseDirectory, "Resources", "Localization", languageCode + ".txt");
 			if (!File.Exists(file)) return;
 			texts = new Dictionary<string, string>();
-			foreach (string line in File.ReadAllLines(file)) {
-				int equals = line.IndexOf('=');
-				if (equals > 0) texts[line.Substring(0, equals)] = line.Substring(equals + 1);
-			}
+			foreach (string path in new[] { Path.Combine(Path.GetDirectoryName(file), "en.txt"), file })
+				foreach (string line in File.ReadAllLines(path)) {
+					int equals = line.IndexOf('=');
+					if (equals > 0) texts[line.Substring(0, equals)] = line.Substring(equals + 1);
+				}
 		}
 
 		public string GetTextValue(string key)

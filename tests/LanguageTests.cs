@@ -10,10 +10,11 @@ public class LanguageTests
 	const string LanguageScreen = "tap 40 40\ntap 40 360\n";
 
 	[Fact]
-	public void DeutschSwitchesTheIntroTheMenuAndTheGlobe()
+	public void DeutschSwitchesTheIntroTheMenuAndTheGlobeAndNamesAPartOverItsEnglishDescription()
 	{
-		string output = Player.Run(LanguageScreen + "tap 520 380\nwait 0.02\ntap 40 40\nscreen\nscene\n");
-		Assert.StartsWith("<color=#00ff00ff>Muskelsystem</color>\\nMuskeln bewegen den Körper", Player.TextPanel(output).text);
+		string output = Player.Run(LanguageScreen + "tap 520 380\nwait 0.02\nscreen\ntap Deltoid\ntap 40 40\nscreen\nscene\n");
+		Assert.Contains("\"<color=#00ff00ff>Muskelsystem</color>\\nMuskeln bewegen den Körper", output);
+		Assert.StartsWith("<color=#00ff00ff>Deltamuskel</color>\\nUpper limb, shoulder\\n\\nOrigin\\nLateral third of the clavicle", Player.TextPanel(output).text);
 		Assert.Contains("<color=#ffffffff>Bildschirmfoto</color>", output);
 		Assert.Contains("<color=#ffffffff>Sprache</color>", output);
 		Assert.Contains("<color=#ffffffff>De</color>", output);
