@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 
 namespace SmartLocalization
 {
@@ -31,7 +32,7 @@ namespace SmartLocalization
 			string file = Path.Combine(AppContext.BaseDirectory, "Resources", "Localization", languageCode + ".txt");
 			if (!File.Exists(file)) return;
 			texts = new Dictionary<string, string>();
-			foreach (string path in new[] { Path.Combine(Path.GetDirectoryName(file), "en.txt"), file })
+			foreach (string path in new[] { Path.Combine(Path.GetDirectoryName(file), "en.txt"), file }.Distinct())
 				foreach (string line in File.ReadAllLines(path)) {
 					int equals = line.IndexOf('=');
 					if (equals > 0) texts[line.Substring(0, equals)] = line.Substring(equals + 1);
