@@ -64,7 +64,7 @@ public class PinchZoom : MonoBehaviour
 			fixDeltaZ = 1.2f;
 			velocRotacion= 50;
 		}
-		if(sizePhone >2200 && sizePhone<2900) //2560
+		if(sizePhone >=2200 && sizePhone<2900) //2560
 		{
 			fixDeltaY = 1.2f;
 			deltaY = 16;
@@ -73,7 +73,7 @@ public class PinchZoom : MonoBehaviour
 			fixDeltaZ = 1.1f;
 			velocRotacion= 50;
 		}
-		if(sizePhone > 1600 && sizePhone <2200) //1920
+		if(sizePhone >= 1600 && sizePhone <2200) //1920
 		{
 			fixDeltaY = 1.2f;
 			deltaY = 16;
@@ -82,7 +82,7 @@ public class PinchZoom : MonoBehaviour
 			fixDeltaZ = 1.3f;
 			velocRotacion= 50;
 		}
-		if(sizePhone > 1000 && sizePhone < 1600)
+		if(sizePhone >= 1000 && sizePhone < 1600)
 		{
 			fixDeltaY = 0.2f;
 			deltaY = 16;

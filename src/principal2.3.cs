@@ -643,8 +643,8 @@ public partial class principal2 : MonoBehaviour {
 										}if (GUI.Button(new Rect ((xx/4)+anchoBtnPuntios,yy-(4*yy/16),xx*3/4-anchoBtnPuntios,yy/16), AbajoPuntos)){
 										if(renglonDelta >= -75){
 										renglonDelta = renglonDelta - 1;
-											if(renglonDelta == 76){
-												renglonDelta = 75;
+											if(renglonDelta == -76){
+												renglonDelta = -75;
 											}
 									}
 										}

@@ -1868,8 +1868,8 @@ public partial class principal2: MonoBehaviour
 				"\n\n" + thisLanguageManager.GetTextValue("PalmarisLongus.11") +
 				"\n" + thisLanguageManager.GetTextValue("PalmarisLongus.12");
 			
-			DescripcionCopy = "<color=#00ff00ff>" + thisLanguageManager.GetTextValue("PalmarisLongus.1") + 
-				"</color>\n" + thisLanguageManager.GetTextValue("PalmarisLongus.2") +
+			DescripcionCopy = thisLanguageManager.GetTextValue("PalmarisLongus.1") + 
+				thisLanguageManager.GetTextValue("PalmarisLongus.2") +
 				"\n\n" + thisLanguageManager.GetTextValue("PalmarisLongus.3") + 
 				"\n" + thisLanguageManager.GetTextValue("PalmarisLongus.4") +
 				"\n\n" + thisLanguageManager.GetTextValue("PalmarisLongus.5") +
@@ -2947,8 +2947,8 @@ public partial class principal2: MonoBehaviour
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.11") +
 				"\n" + thisLanguageManager.GetTextValue("SerratusAnterior.12");
 			
-			DescripcionCopy = "<color=#00ff00ff>" + thisLanguageManager.GetTextValue("SerratusAnterior.1") + 
-				"</color>\n" + thisLanguageManager.GetTextValue("SerratusAnterior.2") +
+			DescripcionCopy = thisLanguageManager.GetTextValue("SerratusAnterior.1") + 
+				thisLanguageManager.GetTextValue("SerratusAnterior.2") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.3") + 
 				"\n" + thisLanguageManager.GetTextValue("SerratusAnterior.4") +
 				"\n\n" + thisLanguageManager.GetTextValue("SerratusAnterior.5") +

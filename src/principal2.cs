@@ -280,7 +280,7 @@ public partial class principal2 : MonoBehaviour
 	bool isHorizontalAds;
 
 	int bordesin = 2;
-	int bordesin2 = Screen.width - 2;
+	int bordesin2;
 
 	public float fixBtnH_x1;
 	public float fixBtnH_y1;
@@ -297,7 +297,7 @@ public partial class principal2 : MonoBehaviour
 
 	float anchoBtnPuntios;
 
-	float anchoBtnBurguer = Screen.width*5/9;
+	float anchoBtnBurguer;
 
 	GameObject Barra;
 
@@ -496,6 +496,8 @@ public partial class principal2 : MonoBehaviour
 	void Awake(){
 		xx = Screen.width;
 		yy = Screen.height;
+		bordesin2 = Screen.width - 2;
+		anchoBtnBurguer = Screen.width*5/9;
 
 		Application.targetFrameRate = 50;
 	}
@@ -772,7 +774,7 @@ public partial class principal2 : MonoBehaviour
 
 		relacionTest ();
 
-			if( sizePhone > 2000 ) {
+			if( sizePhone >= 2000 ) {
 
 			sizeTxt = 81;
 			disminuirText = 35;
@@ -797,7 +799,7 @@ public partial class principal2 : MonoBehaviour
 			}
 		}
 
-		if( sizePhone > 1600 && sizePhone < 2000 ) {
+		if( sizePhone >= 1600 && sizePhone < 2000 ) {
 			
 			sizeTxt = 63;
 			disminuirText = 30;

@@ -14,6 +14,7 @@ public class StartTests
 		Assert.Contains("Button (640,0,80,80) TextGUISkin \"puntos3\"", output);
 		Assert.Contains("Button (600,140,120,100) TextGUISkin \"masBtn\"", output);
 		Assert.Contains("Button (560,0,80,80) TextGUISkin \"girar\"", output);
+		Assert.Equal(63, Player.TextPanel(Player.Run("screen\n", new[] { "--size", "720x1600" })).font);
 	}
 
 	[Fact]

@@ -34,6 +34,6 @@ public class VisibilityTests
 	public void UpAndDownStopAtTheEndsOfTheList()
 	{
 		Assert.Contains("Button (270,160,450,80) TextGUISkin \"<size=30><color=#ffffffff>Head</color></size>\"", Player.Run(List + "tap 450 120\nwait 0.02\nscreen\n"));
-		Assert.Contains("Button (360,720,360,80) TextGUISkin \"<size=30><color=#ffffffff>Feet</color></size>\"", Player.Run(List + Player.Repeat("tap 450 1000\n", 80) + "wait 0.02\nscreen\n"));
+		Assert.Contains("Button (360,800,360,80) TextGUISkin \"<size=30><color=#ffffffff>Feet</color></size>\"", Player.Run(List + Player.Repeat("tap 450 1000\n", 80) + "wait 0.02\nscreen\n"));
 	}
 }
