@@ -17,7 +17,7 @@ public class PinchZoom : MonoBehaviour
 	Vector2 prevDist = new Vector2(0,0);
 	Vector2 curDist =  new Vector2(0,0);
 	bool girarTest=false;
-	private bool hamburguesaShow2 = false;
+	private bool hamburguesaShow = false;
 	int sizePhone;
 	Texture girarTexture;
 	GameObject Bloke;
@@ -32,13 +32,13 @@ public class PinchZoom : MonoBehaviour
 	float delta;
 	public Camera selectedCamera ;
 	float touchDelta = 0;
-	private bool pantallaModoCaptura2 = false;
-	private bool ChangeLanguage2 = false;
+	private bool pantallaModoCaptura = false;
+	private bool ChangeLanguage = false;
 	private bool puntitosMenu = false;
 	private int xx;
 	private int yy;
 	private float fixX;
-	private float FixY;
+	private float fixY;
 	private GUISkin customSkinTxt;
 	void Awake()
 	{
@@ -133,16 +133,16 @@ public class PinchZoom : MonoBehaviour
 	
 	void Update () 
 	{
-		principal2 sourceUser = GetComponent<principal2>();
-		maxMin = sourceUser.EstadoMaxMin;
-		pantallaModoCaptura2 = sourceUser.pantallaModoCaptura;
-		ChangeLanguage2 = sourceUser.ChangeLanguage;
-		hamburguesaShow2 = sourceUser.hamburguesaShow;
-		puntitosMenu = sourceUser.puntitosMenu;
-		xx = sourceUser.xx;
-		yy = sourceUser.yy;
-		fixX = sourceUser.fixBtnH_x1;
-		FixY = sourceUser.fixBtnH_y1;
+		principal2 principal = GetComponent<principal2>();
+		maxMin = principal.EstadoMaxMin;
+		pantallaModoCaptura = principal.pantallaModoCaptura;
+		ChangeLanguage = principal.ChangeLanguage;
+		hamburguesaShow = principal.hamburguesaShow;
+		puntitosMenu = principal.puntitosMenu;
+		xx = principal.xx;
+		yy = principal.yy;
+		fixX = principal.fixBtnH_x1;
+		fixY = principal.fixBtnH_y1;
 		//--------Zomm moddel--------------
 		if(Input.touchCount == 2)
 		{
@@ -217,7 +217,7 @@ public class PinchZoom : MonoBehaviour
 	void OnGUI()
 	{
 		GUI.skin = customSkinTxt;
-		if(!maxMin && !pantallaModoCaptura2 && !ChangeLanguage2 && !hamburguesaShow2 && !puntitosMenu)
+		if(!maxMin && !pantallaModoCaptura && !ChangeLanguage && !hamburguesaShow && !puntitosMenu)
 		{
 			if(GUI.Button(new Rect(xx - (xx*2/9) + fixX,0,(xx/9) - fixX,yy/16),girarTexture))
 			{

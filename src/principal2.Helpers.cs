@@ -27,11 +27,11 @@ public partial class principal2 : MonoBehaviour {
 	}
 
 	void relacionTest() {
-		float a = xx * 1f / yy; 
-		float b = yy * 1f/ xx; 
+		float anchoEntreAlto = xx * 1f / yy; 
+		float altoEntreAncho = yy * 1f/ xx; 
 
 		
-		if ((a < 1.4f && a > 1.2f) || (b < 1.4f && b > 1.2f)) {
+		if ((anchoEntreAlto < 1.4f && anchoEntreAlto > 1.2f) || (altoEntreAncho < 1.4f && altoEntreAncho > 1.2f)) {
 			relacion4_3=true;
 		}
 	}

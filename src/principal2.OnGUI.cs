@@ -75,12 +75,12 @@ public partial class principal2 : MonoBehaviour {
 
 
 
-					float aa = btnLanguaje*2.2f;
-					float ll = anchoBtnBurguer*1.2f;
+					float sizeTitulo = btnLanguaje*2.2f;
+					float anchoTitulo = anchoBtnBurguer*1.2f;
 
 
 				GUI.skin = txtOrgans;
-				GUI.Label(new Rect(0,0,ll,yy*11f/64f),"<size="+aa+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("zzMuscles")+"</color></size>");
+				GUI.Label(new Rect(0,0,anchoTitulo,yy*11f/64f),"<size="+sizeTitulo+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("zzMuscles")+"</color></size>");
 
 
 				GUI.skin = customSkinTxt;

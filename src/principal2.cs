@@ -12,7 +12,7 @@ public partial class principal2 : MonoBehaviour
 
 	Touch touch;
 
-	Texture Maximizaa;
+	Texture Maximiza;
 
 	Texture Acerca;
 
@@ -551,7 +551,7 @@ public partial class principal2 : MonoBehaviour
 		txtOrgans = Resources.Load ("txtOrgans") as GUISkin;
 		btnNormal = Resources.Load ("btnNormal") as GUISkin;
 
-		Maximizaa = (Texture2D)Resources.Load ("maximiza");
+		Maximiza = (Texture2D)Resources.Load ("maximiza");
 		Acerca = (Texture2D)Resources.Load ("About");
 
 		Atras = (Texture2D)Resources.Load ("atras");
