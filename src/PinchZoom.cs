@@ -207,9 +207,7 @@ public class PinchZoom : MonoBehaviour
 		if(girar == true)
 		{
 			delta = Time.deltaTime * velocRotacion;
-			Vector3 tmp = transform.position;
-			tmp.Set (0,  (delta),0);
-			Calaka.transform.Rotate(tmp);
+			Calaka.transform.Rotate(new Vector3(0, delta, 0));
 		}
 		
 	}
@@ -241,27 +239,12 @@ public class PinchZoom : MonoBehaviour
 	void mueveBloke()
 	{
 		selectedCamera.transform.position = tempZoom;
-		Vector3 tempBlock = transform.position;
-		Vector3 tempHambur =transform.position;
-		Vector3 tempHambur2 = transform.position;
-		Vector3 tempSaliH = transform.position;
-		Vector3 TempPos = transform.position;
-		Vector3 TempMenuP = transform.position;
-		Vector3 TempExitP = transform.position;
-		tempBlock.Set(24f,29.29f+tempZoom.y-27,10.1f   +tempZoom.z - 5);	
-		tempHambur.Set(14.5f, 21.63f+tempZoom.y-27, 10   +tempZoom.z - 5);
-		tempHambur2.Set(14.5f, 32.7f+tempZoom.y-27, 9.9f   +tempZoom.z - 5);
-		tempSaliH.Set(34.45f, 21.63f+tempZoom.y-27, 10   +tempZoom.z - 5);
-		TempPos.Set(24f,29.5f+tempZoom.y-27,10   +tempZoom.z - 5);
-		TempMenuP.Set(33.86f, 49.07f+tempZoom.y-27, 9.52f   +tempZoom.z - 5);
-		TempExitP.Set(13.86f, 21.63f+tempZoom.y-27, 10   +tempZoom.z - 5);
-		
-		Bloke.transform.position = tempBlock;		
-		hamburguesa.transform.position = tempHambur;
-		hamburguesa2.transform.position = tempHambur2;
-		saliHamburguesa.transform.position = tempSaliH;
-		Barra.transform.position = TempPos;
-		menuPuntos.transform.position = TempMenuP;
-		exitPuntos.transform.position = TempExitP;
+		Bloke.transform.position = new Vector3(24f,29.29f+tempZoom.y-27,10.1f   +tempZoom.z - 5);
+		hamburguesa.transform.position = new Vector3(14.5f, 21.63f+tempZoom.y-27, 10   +tempZoom.z - 5);
+		hamburguesa2.transform.position = new Vector3(14.5f, 32.7f+tempZoom.y-27, 9.9f   +tempZoom.z - 5);
+		saliHamburguesa.transform.position = new Vector3(34.45f, 21.63f+tempZoom.y-27, 10   +tempZoom.z - 5);
+		Barra.transform.position = new Vector3(24f,29.5f+tempZoom.y-27,10   +tempZoom.z - 5);
+		menuPuntos.transform.position = new Vector3(33.86f, 49.07f+tempZoom.y-27, 9.52f   +tempZoom.z - 5);
+		exitPuntos.transform.position = new Vector3(13.86f, 21.63f+tempZoom.y-27, 10   +tempZoom.z - 5);
 	}
 }

@@ -34,7 +34,7 @@ public partial class principal2 : MonoBehaviour {
 				leerTexto = false;
 			}
 
-		GUI.Box(new Rect (bordesin,80,bordesin2, DescrpcionAlt), "" + temdescr);
+		GUI.Box(new Rect (bordesin,80,bordesin2, DescrpcionAlt), temdescr);
 
 
 			GUI.EndScrollView ();
